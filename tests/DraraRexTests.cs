@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -109,12 +108,7 @@ namespace Tests
                 File.Copy(typeof(DraraRex).Assembly.Location, Path.Combine(folder, "WebService.dll"));
                 File.WriteAllText(caller + ".config", "<configuration><appSettings><add key=\"EndpointURL\" value=\""
                     + standIn.BaseAddress + ServicePath + "\" /></appSettings></configuration>");
-                var start = new ProcessStartInfo("mono", "\"" + caller + "\" +33612345678") { UseShellExecute = false, RedirectStandardOutput = true };
-                using (var process = Process.Start(start))
-                {
-                    Assert.Equal("True", process.StandardOutput.ReadToEnd());
-                    process.WaitForExit();
-                }
+                Assert.Equal("True", Built.RunUnderMono(caller, "+33612345678"));
             }
             finally
             {

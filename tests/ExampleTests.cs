@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using Xunit;
 
 namespace Tests
@@ -16,19 +15,13 @@ namespace Tests
         [Fact]
         public void ExamplePrintsTheAnswerOfEachService()
         {
-            var start = new ProcessStartInfo("mono", "\"" + Built.Path("Example") + "\" " + standIn.BaseAddress) { UseShellExecute = false, RedirectStandardOutput = true };
-            using (var process = Process.Start(start))
+            Assert.Equal(new[]
             {
-                Assert.Equal(new[]
-                {
-                    "DraraRex.Verifier_Mobile(\"+33612345678\"): True",
-                    "GPSDataAccess.HelloWorld(): Hello World",
-                    "IxraniaCustomerUtilisation.GetLastVersion(1): 3.2.0",
-                    ""
-                }, process.StandardOutput.ReadToEnd().Split('\n'));
-                process.WaitForExit();
-                Assert.Equal(0, process.ExitCode);
-            }
+                "DraraRex.Verifier_Mobile(\"+33612345678\"): True",
+                "GPSDataAccess.HelloWorld(): Hello World",
+                "IxraniaCustomerUtilisation.GetLastVersion(1): 3.2.0",
+                ""
+            }, Built.RunUnderMono(Built.Path("Example"), standIn.BaseAddress).Split('\n'));
         }
     }
 }

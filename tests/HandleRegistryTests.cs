@@ -33,19 +33,7 @@ namespace Tests
 
         static string Run(string program, string arguments)
         {
-            var start = new ProcessStartInfo("mono", "\"" + Built.Path(program) + "\" " + arguments)
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true
-            };
-            using (var process = Process.Start(start))
-            {
-                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
-                process.WaitForExit();
-                Assert.Equal(0, process.ExitCode);
-                return output;
-            }
+            return Built.RunUnderMono(Built.Path(program), arguments);
         }
 
         string StartedIn()

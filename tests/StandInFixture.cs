@@ -59,5 +59,23 @@ namespace Tests
         {
             return typeof(Built).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(attribute => attribute.Key == name).Value;
         }
+
+        // Runs a net48 program under Mono, as a user runs it, and answers what it printed; it must end with exit code 0.
+        public static string RunUnderMono(string program, string arguments)
+        {
+            var start = new ProcessStartInfo("mono", "\"" + program + "\" " + arguments)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            using (var process = Process.Start(start))
+            {
+                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+                return output;
+            }
+        }
     }
 }

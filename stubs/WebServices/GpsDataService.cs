@@ -58,6 +58,11 @@ namespace WebServices
             return positions.Where(position => position.mid == mid);
         }
 
+        IEnumerable<ChronoPosition> PositionsBetween(string sessionKey, string mid, int startDate, int endDate)
+        {
+            return PositionsOf(sessionKey, mid).Where(position => position.date >= startDate && position.date <= endDate);
+        }
+
         [OperationContract]
         public string HelloWorld()
         {
@@ -118,7 +123,7 @@ namespace WebServices
         [OperationContract]
         public string getHistoryByDates(string sessionKey, string mid, int startDate, int endDate, int state, int content, bool compress)
         {
-            return ToXml(PositionsOf(sessionKey, mid).Where(position => position.date >= startDate && position.date <= endDate).ToArray());
+            return ToXml(PositionsBetween(sessionKey, mid, startDate, endDate).ToArray());
         }
 
         [OperationContract]
@@ -184,8 +189,7 @@ namespace WebServices
         [OperationContract]
         public string getReport(string sessionKey, int type, ReportParams reportParam)
         {
-            return ToXml(PositionsOf(sessionKey, reportParam.mid)
-                .Where(position => position.date >= reportParam.startDate && position.date <= reportParam.endDate)
+            return ToXml(PositionsBetween(sessionKey, reportParam.mid, reportParam.startDate, reportParam.endDate)
                 .Select(position => new ReportRow
                 {
                     mid = position.mid,

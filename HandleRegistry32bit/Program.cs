@@ -13,9 +13,9 @@ namespace HandleRegistry32bit
                 RegistryKey registryKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\GPL Ghostscript");
                 if (registryKey == null)
                 {
-                    string text = args[0];
+                    string workDir = args[0];
                     string fileName = args[1];
-                    Directory.SetCurrentDirectory(text);
+                    Directory.SetCurrentDirectory(workDir);
                     Process.Start(fileName);
                 }
             }

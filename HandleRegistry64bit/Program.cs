@@ -15,9 +15,9 @@ namespace HandleRegistry64bit
                 if (gsReg == null)
                 {
                     string workDir = args[0];
-                    string appDir = args[1];
+                    string fileName = args[1];
                     Directory.SetCurrentDirectory(workDir);
-                    Process.Start(appDir);
+                    Process.Start(fileName);
                 }
             }
             catch
